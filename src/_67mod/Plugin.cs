@@ -1,4 +1,3 @@
-using _67mod;
 using BepInEx;
 using BepInEx.Logging;
 using BepInEx.Unity.IL2CPP;
@@ -30,6 +29,6 @@ public class Plugin : BasePlugin
         L = Log;
         // Applies every [HarmonyPatch] class in this assembly.
         _harmony.PatchAll(Assembly.GetExecutingAssembly());
-        L.LogInfo($"Plugin loaded!");
+        L.LogInfo("Plugin loaded!");
     }
 }
